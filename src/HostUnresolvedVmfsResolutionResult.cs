@@ -1,0 +1,21 @@
+namespace MivoNia {
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public class HostUnresolvedVmfsResolutionResult {
+        
+        private HostUnresolvedVmfsResolutionSpec specField;
+        
+        public HostUnresolvedVmfsResolutionSpec spec {
+            get {
+                return this.specField;
+            }
+            set {
+                this.specField = value;
+            }
+        }
+    }
+}
