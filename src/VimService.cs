@@ -1,5 +1,6 @@
 namespace MivoNia
 {
+    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
     public partial class VimService {
         
         private UpgradeVmLayoutCompletedEventHandler re;
@@ -49,5 +50,217 @@ namespace MivoNia
         private QueryStorageArrayTypePolicyOptionsCompletedEventHandler sa;
         
         private UpdateScsiLunDisplayNameCompletedEventHandler sb;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpgradeVmLayout(ManagedObjectReference _this) {
+            this.Invoke("UpgradeVmLayout", new object[] {_this});
+        }
+        
+        public void UpgradeVmLayoutAsync(ManagedObjectReference _this, object userState) {
+            this.InvokeAsync("UpgradeVmLayout", new object[] {_this}, new System.Threading.SendOrPostCallback(this.OnUpgradeVmLayoutOperationCompleted), userState);
+        }
+        
+        private void OnUpgradeVmLayoutOperationCompleted(object arg) {
+            UpgradeVmLayoutCompletedEventHandler handler = this.re;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public HostUnresolvedVmfsVolume[] QueryUnresolvedVmfsVolume(ManagedObjectReference _this) {
+            object[] results = this.Invoke("QueryUnresolvedVmfsVolume", new object[] {_this});
+            return ((HostUnresolvedVmfsVolume[])(results[0]));
+        }
+        
+        public void QueryUnresolvedVmfsVolumeAsync(ManagedObjectReference _this, object userState) {
+            this.InvokeAsync("QueryUnresolvedVmfsVolume", new object[] {_this}, new System.Threading.SendOrPostCallback(this.OnQueryUnresolvedVmfsVolumeOperationCompleted), userState);
+        }
+        
+        private void OnQueryUnresolvedVmfsVolumeOperationCompleted(object arg) {
+            QueryUnresolvedVmfsVolumeCompletedEventHandler handler = this.rf;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new QueryUnresolvedVmfsVolumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public HostUnresolvedVmfsResolutionResult[] ResolveMultipleUnresolvedVmfsVolumes(ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute("resolutionSpec")] HostUnresolvedVmfsResolutionSpec[] resolutionSpec) {
+            object[] results = this.Invoke("ResolveMultipleUnresolvedVmfsVolumes", new object[] {_this, resolutionSpec});
+            return ((HostUnresolvedVmfsResolutionResult[])(results[0]));
+        }
+        
+        public void ResolveMultipleUnresolvedVmfsVolumesAsync(ManagedObjectReference _this, HostUnresolvedVmfsResolutionSpec[] resolutionSpec, object userState) {
+            this.InvokeAsync("ResolveMultipleUnresolvedVmfsVolumes", new object[] {_this, resolutionSpec}, new System.Threading.SendOrPostCallback(this.OnResolveMultipleUnresolvedVmfsVolumesOperationCompleted), userState);
+        }
+        
+        private void OnResolveMultipleUnresolvedVmfsVolumesOperationCompleted(object arg) {
+            ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler handler = this.rg;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new ResolveMultipleUnresolvedVmfsVolumesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UnmountForceMountedVmfsVolume(ManagedObjectReference _this, string vmfsUuid) {
+            this.Invoke("UnmountForceMountedVmfsVolume", new object[] {_this, vmfsUuid});
+        }
+        
+        public void UnmountForceMountedVmfsVolumeAsync(ManagedObjectReference _this, string vmfsUuid, object userState) {
+            this.InvokeAsync("UnmountForceMountedVmfsVolume", new object[] {_this, vmfsUuid}, new System.Threading.SendOrPostCallback(this.OnUnmountForceMountedVmfsVolumeOperationCompleted), userState);
+        }
+        
+        private void OnUnmountForceMountedVmfsVolumeOperationCompleted(object arg) {
+            UnmountForceMountedVmfsVolumeCompletedEventHandler handler = this.rh;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RescanHba(ManagedObjectReference _this, string hbaDevice) {
+            this.Invoke("RescanHba", new object[] {_this, hbaDevice});
+        }
+        
+        public void RescanHbaAsync(ManagedObjectReference _this, string hbaDevice, object userState) {
+            this.InvokeAsync("RescanHba", new object[] {_this, hbaDevice}, new System.Threading.SendOrPostCallback(this.OnRescanHbaOperationCompleted), userState);
+        }
+        
+        private void OnRescanHbaOperationCompleted(object arg) {
+            RescanHbaCompletedEventHandler handler = this.ri;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RescanAllHba(ManagedObjectReference _this) {
+            this.Invoke("RescanAllHba", new object[] {_this});
+        }
+        
+        public void RescanAllHbaAsync(ManagedObjectReference _this, object userState) {
+            this.InvokeAsync("RescanAllHba", new object[] {_this}, new System.Threading.SendOrPostCallback(this.OnRescanAllHbaOperationCompleted), userState);
+        }
+        
+        private void OnRescanAllHbaOperationCompleted(object arg) {
+            RescanAllHbaCompletedEventHandler handler = this.rj;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void EnableMultipathPath(ManagedObjectReference _this, string pathName) {
+            this.Invoke("EnableMultipathPath", new object[] {_this, pathName});
+        }
+        
+        public void EnableMultipathPathAsync(ManagedObjectReference _this, string pathName, object userState) {
+            this.InvokeAsync("EnableMultipathPath", new object[] {_this, pathName}, new System.Threading.SendOrPostCallback(this.OnEnableMultipathPathOperationCompleted), userState);
+        }
+        
+        private void OnEnableMultipathPathOperationCompleted(object arg) {
+            EnableMultipathPathCompletedEventHandler handler = this.rw;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DisableMultipathPath(ManagedObjectReference _this, string pathName) {
+            this.Invoke("DisableMultipathPath", new object[] {_this, pathName});
+        }
+        
+        public void DisableMultipathPathAsync(ManagedObjectReference _this, string pathName, object userState) {
+            this.InvokeAsync("DisableMultipathPath", new object[] {_this, pathName}, new System.Threading.SendOrPostCallback(this.OnDisableMultipathPathOperationCompleted), userState);
+        }
+        
+        private void OnDisableMultipathPathOperationCompleted(object arg) {
+            DisableMultipathPathCompletedEventHandler handler = this.rx;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void SetMultipathLunPolicy(ManagedObjectReference _this, string lunId, HostMultipathInfoLogicalUnitPolicy policy) {
+            this.Invoke("SetMultipathLunPolicy", new object[] {_this, lunId, policy});
+        }
+        
+        public void SetMultipathLunPolicyAsync(ManagedObjectReference _this, string lunId, HostMultipathInfoLogicalUnitPolicy policy, object userState) {
+            this.InvokeAsync("SetMultipathLunPolicy", new object[] {_this, lunId, policy}, new System.Threading.SendOrPostCallback(this.OnSetMultipathLunPolicyOperationCompleted), userState);
+        }
+        
+        private void OnSetMultipathLunPolicyOperationCompleted(object arg) {
+            SetMultipathLunPolicyCompletedEventHandler handler = this.ry;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public HostPathSelectionPolicyOption[] QueryPathSelectionPolicyOptions(ManagedObjectReference _this) {
+            object[] results = this.Invoke("QueryPathSelectionPolicyOptions", new object[] {_this});
+            return ((HostPathSelectionPolicyOption[])(results[0]));
+        }
+        
+        public void QueryPathSelectionPolicyOptionsAsync(ManagedObjectReference _this, object userState) {
+            this.InvokeAsync("QueryPathSelectionPolicyOptions", new object[] {_this}, new System.Threading.SendOrPostCallback(this.OnQueryPathSelectionPolicyOptionsOperationCompleted), userState);
+        }
+        
+        private void OnQueryPathSelectionPolicyOptionsOperationCompleted(object arg) {
+            QueryPathSelectionPolicyOptionsCompletedEventHandler handler = this.rz;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new QueryPathSelectionPolicyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public HostStorageArrayTypePolicyOption[] QueryStorageArrayTypePolicyOptions(ManagedObjectReference _this) {
+            object[] results = this.Invoke("QueryStorageArrayTypePolicyOptions", new object[] {_this});
+            return ((HostStorageArrayTypePolicyOption[])(results[0]));
+        }
+        
+        public void QueryStorageArrayTypePolicyOptionsAsync(ManagedObjectReference _this, object userState) {
+            this.InvokeAsync("QueryStorageArrayTypePolicyOptions", new object[] {_this}, new System.Threading.SendOrPostCallback(this.OnQueryStorageArrayTypePolicyOptionsOperationCompleted), userState);
+        }
+        
+        private void OnQueryStorageArrayTypePolicyOptionsOperationCompleted(object arg) {
+            QueryStorageArrayTypePolicyOptionsCompletedEventHandler handler = this.sa;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new QueryStorageArrayTypePolicyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateScsiLunDisplayName(ManagedObjectReference _this, string lunUuid, string displayName) {
+            this.Invoke("UpdateScsiLunDisplayName", new object[] {_this, lunUuid, displayName});
+        }
+        
+        public void UpdateScsiLunDisplayNameAsync(ManagedObjectReference _this, string lunUuid, string displayName, object userState) {
+            this.InvokeAsync("UpdateScsiLunDisplayName", new object[] {_this, lunUuid, displayName}, new System.Threading.SendOrPostCallback(this.OnUpdateScsiLunDisplayNameOperationCompleted), userState);
+        }
+        
+        private void OnUpdateScsiLunDisplayNameOperationCompleted(object arg) {
+            UpdateScsiLunDisplayNameCompletedEventHandler handler = this.sb;
+            if ((handler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
