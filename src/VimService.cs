@@ -3,53 +3,53 @@ namespace MivoNia
     [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
     public partial class VimService {
 
-        private UpgradeVmLayoutCompletedEventHandler re;
+        private UpgradeVmLayoutCompletedEventHandler upgradeVmLayoutCompletedField;
 
-        private QueryUnresolvedVmfsVolumeCompletedEventHandler rf;
+        private QueryUnresolvedVmfsVolumeCompletedEventHandler queryUnresolvedVmfsVolumeCompletedField;
 
-        private ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler rg;
+        private ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler resolveMultipleUnresolvedVmfsVolumesCompletedField;
 
-        private UnmountForceMountedVmfsVolumeCompletedEventHandler rh;
+        private UnmountForceMountedVmfsVolumeCompletedEventHandler unmountForceMountedVmfsVolumeCompletedField;
 
-        private RescanHbaCompletedEventHandler ri;
+        private RescanHbaCompletedEventHandler rescanHbaCompletedField;
 
-        private RescanAllHbaCompletedEventHandler rj;
+        private RescanAllHbaCompletedEventHandler rescanAllHbaCompletedField;
 
-        private UpdateSoftwareInternetScsiEnabledCompletedEventHandler rk;
+        private UpdateSoftwareInternetScsiEnabledCompletedEventHandler updateSoftwareInternetScsiEnabledCompletedField;
 
-        private UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler rl;
+        private UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler updateInternetScsiDiscoveryPropertiesCompletedField;
 
-        private UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler rm;
+        private UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler updateInternetScsiAuthenticationPropertiesCompletedField;
 
-        private UpdateInternetScsiDigestPropertiesCompletedEventHandler rn;
+        private UpdateInternetScsiDigestPropertiesCompletedEventHandler updateInternetScsiDigestPropertiesCompletedField;
 
-        private UpdateInternetScsiAdvancedOptionsCompletedEventHandler ro;
+        private UpdateInternetScsiAdvancedOptionsCompletedEventHandler updateInternetScsiAdvancedOptionsCompletedField;
 
-        private UpdateInternetScsiIPPropertiesCompletedEventHandler rp;
+        private UpdateInternetScsiIPPropertiesCompletedEventHandler updateInternetScsiIPPropertiesCompletedField;
 
-        private UpdateInternetScsiNameCompletedEventHandler rq;
+        private UpdateInternetScsiNameCompletedEventHandler updateInternetScsiNameCompletedField;
 
-        private UpdateInternetScsiAliasCompletedEventHandler rr;
+        private UpdateInternetScsiAliasCompletedEventHandler updateInternetScsiAliasCompletedField;
 
-        private AddInternetScsiSendTargetsCompletedEventHandler rs;
+        private AddInternetScsiSendTargetsCompletedEventHandler addInternetScsiSendTargetsCompletedField;
 
-        private RemoveInternetScsiSendTargetsCompletedEventHandler rt;
+        private RemoveInternetScsiSendTargetsCompletedEventHandler removeInternetScsiSendTargetsCompletedField;
 
-        private AddInternetScsiStaticTargetsCompletedEventHandler ru;
+        private AddInternetScsiStaticTargetsCompletedEventHandler addInternetScsiStaticTargetsCompletedField;
 
-        private RemoveInternetScsiStaticTargetsCompletedEventHandler rv;
+        private RemoveInternetScsiStaticTargetsCompletedEventHandler removeInternetScsiStaticTargetsCompletedField;
 
-        private EnableMultipathPathCompletedEventHandler rw;
+        private EnableMultipathPathCompletedEventHandler enableMultipathPathCompletedField;
 
-        private DisableMultipathPathCompletedEventHandler rx;
+        private DisableMultipathPathCompletedEventHandler disableMultipathPathCompletedField;
 
-        private SetMultipathLunPolicyCompletedEventHandler ry;
+        private SetMultipathLunPolicyCompletedEventHandler setMultipathLunPolicyCompletedField;
 
-        private QueryPathSelectionPolicyOptionsCompletedEventHandler rz;
+        private QueryPathSelectionPolicyOptionsCompletedEventHandler queryPathSelectionPolicyOptionsCompletedField;
 
-        private QueryStorageArrayTypePolicyOptionsCompletedEventHandler sa;
+        private QueryStorageArrayTypePolicyOptionsCompletedEventHandler queryStorageArrayTypePolicyOptionsCompletedField;
 
-        private UpdateScsiLunDisplayNameCompletedEventHandler sb;
+        private UpdateScsiLunDisplayNameCompletedEventHandler updateScsiLunDisplayNameCompletedField;
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:vim25/4.0", RequestNamespace="urn:vim25", ResponseNamespace="urn:vim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpgradeVmLayout(ManagedObjectReference _this) {
@@ -61,7 +61,7 @@ namespace MivoNia
         }
 
         private void OnUpgradeVmLayoutOperationCompleted(object arg) {
-            UpgradeVmLayoutCompletedEventHandler handler = this.re;
+            UpgradeVmLayoutCompletedEventHandler handler = this.upgradeVmLayoutCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -80,7 +80,7 @@ namespace MivoNia
         }
 
         private void OnQueryUnresolvedVmfsVolumeOperationCompleted(object arg) {
-            QueryUnresolvedVmfsVolumeCompletedEventHandler handler = this.rf;
+            QueryUnresolvedVmfsVolumeCompletedEventHandler handler = this.queryUnresolvedVmfsVolumeCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new QueryUnresolvedVmfsVolumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -99,7 +99,7 @@ namespace MivoNia
         }
 
         private void OnResolveMultipleUnresolvedVmfsVolumesOperationCompleted(object arg) {
-            ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler handler = this.rg;
+            ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler handler = this.resolveMultipleUnresolvedVmfsVolumesCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new ResolveMultipleUnresolvedVmfsVolumesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -116,7 +116,7 @@ namespace MivoNia
         }
 
         private void OnUnmountForceMountedVmfsVolumeOperationCompleted(object arg) {
-            UnmountForceMountedVmfsVolumeCompletedEventHandler handler = this.rh;
+            UnmountForceMountedVmfsVolumeCompletedEventHandler handler = this.unmountForceMountedVmfsVolumeCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -133,7 +133,7 @@ namespace MivoNia
         }
 
         private void OnRescanHbaOperationCompleted(object arg) {
-            RescanHbaCompletedEventHandler handler = this.ri;
+            RescanHbaCompletedEventHandler handler = this.rescanHbaCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -150,7 +150,7 @@ namespace MivoNia
         }
 
         private void OnRescanAllHbaOperationCompleted(object arg) {
-            RescanAllHbaCompletedEventHandler handler = this.rj;
+            RescanAllHbaCompletedEventHandler handler = this.rescanAllHbaCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -167,7 +167,7 @@ namespace MivoNia
         }
 
         private void OnUpdateSoftwareInternetScsiEnabledOperationCompleted(object arg) {
-            UpdateSoftwareInternetScsiEnabledCompletedEventHandler handler = this.rk;
+            UpdateSoftwareInternetScsiEnabledCompletedEventHandler handler = this.updateSoftwareInternetScsiEnabledCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -184,7 +184,7 @@ namespace MivoNia
         }
 
         private void OnUpdateInternetScsiDiscoveryPropertiesOperationCompleted(object arg) {
-            UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler handler = this.rl;
+            UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler handler = this.updateInternetScsiDiscoveryPropertiesCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -201,7 +201,7 @@ namespace MivoNia
         }
 
         private void OnUpdateInternetScsiAuthenticationPropertiesOperationCompleted(object arg) {
-            UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler handler = this.rm;
+            UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler handler = this.updateInternetScsiAuthenticationPropertiesCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -218,7 +218,7 @@ namespace MivoNia
         }
 
         private void OnUpdateInternetScsiDigestPropertiesOperationCompleted(object arg) {
-            UpdateInternetScsiDigestPropertiesCompletedEventHandler handler = this.rn;
+            UpdateInternetScsiDigestPropertiesCompletedEventHandler handler = this.updateInternetScsiDigestPropertiesCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -235,7 +235,7 @@ namespace MivoNia
         }
 
         private void OnUpdateInternetScsiAdvancedOptionsOperationCompleted(object arg) {
-            UpdateInternetScsiAdvancedOptionsCompletedEventHandler handler = this.ro;
+            UpdateInternetScsiAdvancedOptionsCompletedEventHandler handler = this.updateInternetScsiAdvancedOptionsCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -252,7 +252,7 @@ namespace MivoNia
         }
 
         private void OnUpdateInternetScsiIPPropertiesOperationCompleted(object arg) {
-            UpdateInternetScsiIPPropertiesCompletedEventHandler handler = this.rp;
+            UpdateInternetScsiIPPropertiesCompletedEventHandler handler = this.updateInternetScsiIPPropertiesCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -269,7 +269,7 @@ namespace MivoNia
         }
 
         private void OnUpdateInternetScsiNameOperationCompleted(object arg) {
-            UpdateInternetScsiNameCompletedEventHandler handler = this.rq;
+            UpdateInternetScsiNameCompletedEventHandler handler = this.updateInternetScsiNameCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -286,7 +286,7 @@ namespace MivoNia
         }
 
         private void OnUpdateInternetScsiAliasOperationCompleted(object arg) {
-            UpdateInternetScsiAliasCompletedEventHandler handler = this.rr;
+            UpdateInternetScsiAliasCompletedEventHandler handler = this.updateInternetScsiAliasCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -303,7 +303,7 @@ namespace MivoNia
         }
 
         private void OnAddInternetScsiSendTargetsOperationCompleted(object arg) {
-            AddInternetScsiSendTargetsCompletedEventHandler handler = this.rs;
+            AddInternetScsiSendTargetsCompletedEventHandler handler = this.addInternetScsiSendTargetsCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -320,7 +320,7 @@ namespace MivoNia
         }
 
         private void OnRemoveInternetScsiSendTargetsOperationCompleted(object arg) {
-            RemoveInternetScsiSendTargetsCompletedEventHandler handler = this.rt;
+            RemoveInternetScsiSendTargetsCompletedEventHandler handler = this.removeInternetScsiSendTargetsCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -337,7 +337,7 @@ namespace MivoNia
         }
 
         private void OnAddInternetScsiStaticTargetsOperationCompleted(object arg) {
-            AddInternetScsiStaticTargetsCompletedEventHandler handler = this.ru;
+            AddInternetScsiStaticTargetsCompletedEventHandler handler = this.addInternetScsiStaticTargetsCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -354,7 +354,7 @@ namespace MivoNia
         }
 
         private void OnRemoveInternetScsiStaticTargetsOperationCompleted(object arg) {
-            RemoveInternetScsiStaticTargetsCompletedEventHandler handler = this.rv;
+            RemoveInternetScsiStaticTargetsCompletedEventHandler handler = this.removeInternetScsiStaticTargetsCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -371,7 +371,7 @@ namespace MivoNia
         }
 
         private void OnEnableMultipathPathOperationCompleted(object arg) {
-            EnableMultipathPathCompletedEventHandler handler = this.rw;
+            EnableMultipathPathCompletedEventHandler handler = this.enableMultipathPathCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -388,7 +388,7 @@ namespace MivoNia
         }
 
         private void OnDisableMultipathPathOperationCompleted(object arg) {
-            DisableMultipathPathCompletedEventHandler handler = this.rx;
+            DisableMultipathPathCompletedEventHandler handler = this.disableMultipathPathCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -405,7 +405,7 @@ namespace MivoNia
         }
 
         private void OnSetMultipathLunPolicyOperationCompleted(object arg) {
-            SetMultipathLunPolicyCompletedEventHandler handler = this.ry;
+            SetMultipathLunPolicyCompletedEventHandler handler = this.setMultipathLunPolicyCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -424,7 +424,7 @@ namespace MivoNia
         }
 
         private void OnQueryPathSelectionPolicyOptionsOperationCompleted(object arg) {
-            QueryPathSelectionPolicyOptionsCompletedEventHandler handler = this.rz;
+            QueryPathSelectionPolicyOptionsCompletedEventHandler handler = this.queryPathSelectionPolicyOptionsCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new QueryPathSelectionPolicyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -443,7 +443,7 @@ namespace MivoNia
         }
 
         private void OnQueryStorageArrayTypePolicyOptionsOperationCompleted(object arg) {
-            QueryStorageArrayTypePolicyOptionsCompletedEventHandler handler = this.sa;
+            QueryStorageArrayTypePolicyOptionsCompletedEventHandler handler = this.queryStorageArrayTypePolicyOptionsCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new QueryStorageArrayTypePolicyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -460,7 +460,7 @@ namespace MivoNia
         }
 
         private void OnUpdateScsiLunDisplayNameOperationCompleted(object arg) {
-            UpdateScsiLunDisplayNameCompletedEventHandler handler = this.sb;
+            UpdateScsiLunDisplayNameCompletedEventHandler handler = this.updateScsiLunDisplayNameCompletedField;
             if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 handler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
