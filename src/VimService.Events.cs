@@ -17,38 +17,38 @@ namespace MivoNia
                 // The first read may be null when nothing is subscribed. Combine with a null first
                 // argument returns the new handler, so the first subscription needs no special
                 // case.
-                UpgradeVmLayoutCompletedEventHandler UpgradeVmLayoutCompleted2 = upgradeVmLayoutCompletedField;
+                UpgradeVmLayoutCompletedEventHandler current = upgradeVmLayoutCompletedField;
                 // This variable holds the value the exchange expects to find, copied from the
                 // previous iteration's result.
-                UpgradeVmLayoutCompletedEventHandler UpgradeVmLayoutCompleted3;
+                UpgradeVmLayoutCompletedEventHandler snapshot;
                 do {
                     // Keep the snapshot before the exchange. Comparing the value returned by
                     // CompareExchange against it is the only way to tell whether the store
                     // happened.
-                    UpgradeVmLayoutCompleted3 = UpgradeVmLayoutCompleted2;
+                    snapshot = current;
                     // Combine returns a new delegate and leaves the snapshot untouched.
                     // CompareExchange stores it only if the field still holds the snapshot. It
                     // returns the value it found, which feeds the loop test below.
-                    UpgradeVmLayoutCompleted2 = System.Threading.Interlocked.CompareExchange(ref upgradeVmLayoutCompletedField, (UpgradeVmLayoutCompletedEventHandler)System.Delegate.Combine(UpgradeVmLayoutCompleted3, value), UpgradeVmLayoutCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref upgradeVmLayoutCompletedField, (UpgradeVmLayoutCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpgradeVmLayoutCompleted2 != (object)UpgradeVmLayoutCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Remove drops the last occurrence of the given handler's invocation list. A handler
             // added twice stays subscribed once after a single removal.
             remove {
                 // Start from a fresh read of the field. A stale value only costs one extra turn of
                 // the loop, because the exchange rejects it.
-                UpgradeVmLayoutCompletedEventHandler UpgradeVmLayoutCompleted2 = upgradeVmLayoutCompletedField;
-                UpgradeVmLayoutCompletedEventHandler UpgradeVmLayoutCompleted3;
+                UpgradeVmLayoutCompletedEventHandler current = upgradeVmLayoutCompletedField;
+                UpgradeVmLayoutCompletedEventHandler snapshot;
                 do {
-                    UpgradeVmLayoutCompleted3 = UpgradeVmLayoutCompleted2;
+                    snapshot = current;
                     // If the handler is not subscribed, Remove returns the snapshot itself. The
                     // exchange then writes the same reference back and the loop exits at once, so
                     // unsubscribing an unknown or null handler has no effect. Removing the only
                     // handler leaves the field null.
-                    UpgradeVmLayoutCompleted2 = System.Threading.Interlocked.CompareExchange(ref upgradeVmLayoutCompletedField, (UpgradeVmLayoutCompletedEventHandler)System.Delegate.Remove(UpgradeVmLayoutCompleted3, value), UpgradeVmLayoutCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref upgradeVmLayoutCompletedField, (UpgradeVmLayoutCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpgradeVmLayoutCompleted2 != (object)UpgradeVmLayoutCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -60,27 +60,27 @@ namespace MivoNia
             add {
                 // A null value passed to add makes Combine return the snapshot unchanged, so the
                 // exchange succeeds without changing the subscription.
-                QueryUnresolvedVmfsVolumeCompletedEventHandler QueryUnresolvedVmfsVolumeCompleted2 = queryUnresolvedVmfsVolumeCompletedField;
-                QueryUnresolvedVmfsVolumeCompletedEventHandler QueryUnresolvedVmfsVolumeCompleted3;
+                QueryUnresolvedVmfsVolumeCompletedEventHandler current = queryUnresolvedVmfsVolumeCompletedField;
+                QueryUnresolvedVmfsVolumeCompletedEventHandler snapshot;
                 do {
-                    QueryUnresolvedVmfsVolumeCompleted3 = QueryUnresolvedVmfsVolumeCompleted2;
+                    snapshot = current;
                     // The loop ends only when the returned reference is the exact snapshot this
                     // iteration combined from. Any concurrent add or remove forces another Combine
                     // on the newer list, so neither change is lost.
-                    QueryUnresolvedVmfsVolumeCompleted2 = System.Threading.Interlocked.CompareExchange(ref queryUnresolvedVmfsVolumeCompletedField, (QueryUnresolvedVmfsVolumeCompletedEventHandler)System.Delegate.Combine(QueryUnresolvedVmfsVolumeCompleted3, value), QueryUnresolvedVmfsVolumeCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryUnresolvedVmfsVolumeCompletedField, (QueryUnresolvedVmfsVolumeCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)QueryUnresolvedVmfsVolumeCompleted2 != (object)QueryUnresolvedVmfsVolumeCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Removal follows the same retry pattern. Handlers are matched by target and method,
             // not by the instance passed to add.
             remove {
-                QueryUnresolvedVmfsVolumeCompletedEventHandler QueryUnresolvedVmfsVolumeCompleted2 = queryUnresolvedVmfsVolumeCompletedField;
-                QueryUnresolvedVmfsVolumeCompletedEventHandler QueryUnresolvedVmfsVolumeCompleted3;
+                QueryUnresolvedVmfsVolumeCompletedEventHandler current = queryUnresolvedVmfsVolumeCompletedField;
+                QueryUnresolvedVmfsVolumeCompletedEventHandler snapshot;
                 do {
-                    QueryUnresolvedVmfsVolumeCompleted3 = QueryUnresolvedVmfsVolumeCompleted2;
-                    QueryUnresolvedVmfsVolumeCompleted2 = System.Threading.Interlocked.CompareExchange(ref queryUnresolvedVmfsVolumeCompletedField, (QueryUnresolvedVmfsVolumeCompletedEventHandler)System.Delegate.Remove(QueryUnresolvedVmfsVolumeCompleted3, value), QueryUnresolvedVmfsVolumeCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref queryUnresolvedVmfsVolumeCompletedField, (QueryUnresolvedVmfsVolumeCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)QueryUnresolvedVmfsVolumeCompleted2 != (object)QueryUnresolvedVmfsVolumeCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -90,27 +90,27 @@ namespace MivoNia
         /// </summary>
         public event ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler ResolveMultipleUnresolvedVmfsVolumesCompleted {
             add {
-                ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler ResolveMultipleUnresolvedVmfsVolumesCompleted2 = resolveMultipleUnresolvedVmfsVolumesCompletedField;
-                ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler ResolveMultipleUnresolvedVmfsVolumesCompleted3;
+                ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler current = resolveMultipleUnresolvedVmfsVolumesCompletedField;
+                ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler snapshot;
                 do {
-                    ResolveMultipleUnresolvedVmfsVolumesCompleted3 = ResolveMultipleUnresolvedVmfsVolumesCompleted2;
+                    snapshot = current;
                     // The cast back to the event's handler type is needed because Combine returns
                     // the base Delegate type. Mixing handler types would throw here rather than
                     // store a bad value.
-                    ResolveMultipleUnresolvedVmfsVolumesCompleted2 = System.Threading.Interlocked.CompareExchange(ref resolveMultipleUnresolvedVmfsVolumesCompletedField, (ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler)System.Delegate.Combine(ResolveMultipleUnresolvedVmfsVolumesCompleted3, value), ResolveMultipleUnresolvedVmfsVolumesCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref resolveMultipleUnresolvedVmfsVolumesCompletedField, (ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)ResolveMultipleUnresolvedVmfsVolumesCompleted2 != (object)ResolveMultipleUnresolvedVmfsVolumesCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Unsubscribe with the same method and target that was subscribed. A different lambda
             // with the same body does not match and leaves the list as it was.
             remove {
-                ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler ResolveMultipleUnresolvedVmfsVolumesCompleted2 = resolveMultipleUnresolvedVmfsVolumesCompletedField;
-                ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler ResolveMultipleUnresolvedVmfsVolumesCompleted3;
+                ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler current = resolveMultipleUnresolvedVmfsVolumesCompletedField;
+                ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler snapshot;
                 do {
-                    ResolveMultipleUnresolvedVmfsVolumesCompleted3 = ResolveMultipleUnresolvedVmfsVolumesCompleted2;
-                    ResolveMultipleUnresolvedVmfsVolumesCompleted2 = System.Threading.Interlocked.CompareExchange(ref resolveMultipleUnresolvedVmfsVolumesCompletedField, (ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler)System.Delegate.Remove(ResolveMultipleUnresolvedVmfsVolumesCompleted3, value), ResolveMultipleUnresolvedVmfsVolumesCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref resolveMultipleUnresolvedVmfsVolumesCompletedField, (ResolveMultipleUnresolvedVmfsVolumesCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)ResolveMultipleUnresolvedVmfsVolumesCompleted2 != (object)ResolveMultipleUnresolvedVmfsVolumesCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -119,26 +119,26 @@ namespace MivoNia
         /// </summary>
         public event UnmountForceMountedVmfsVolumeCompletedEventHandler UnmountForceMountedVmfsVolumeCompleted {
             add {
-                UnmountForceMountedVmfsVolumeCompletedEventHandler UnmountForceMountedVmfsVolumeCompleted2 = unmountForceMountedVmfsVolumeCompletedField;
-                UnmountForceMountedVmfsVolumeCompletedEventHandler UnmountForceMountedVmfsVolumeCompleted3;
+                UnmountForceMountedVmfsVolumeCompletedEventHandler current = unmountForceMountedVmfsVolumeCompletedField;
+                UnmountForceMountedVmfsVolumeCompletedEventHandler snapshot;
                 do {
-                    UnmountForceMountedVmfsVolumeCompleted3 = UnmountForceMountedVmfsVolumeCompleted2;
+                    snapshot = current;
                     // On a lost race the loop rebuilds from the value CompareExchange returned,
                     // not from a re-read. That value is the newest one the exchange saw.
-                    UnmountForceMountedVmfsVolumeCompleted2 = System.Threading.Interlocked.CompareExchange(ref unmountForceMountedVmfsVolumeCompletedField, (UnmountForceMountedVmfsVolumeCompletedEventHandler)System.Delegate.Combine(UnmountForceMountedVmfsVolumeCompleted3, value), UnmountForceMountedVmfsVolumeCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref unmountForceMountedVmfsVolumeCompletedField, (UnmountForceMountedVmfsVolumeCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UnmountForceMountedVmfsVolumeCompleted2 != (object)UnmountForceMountedVmfsVolumeCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same retry loop as the add accessor. Only the Combine versus Remove call differs
             // between the two.
             remove {
-                UnmountForceMountedVmfsVolumeCompletedEventHandler UnmountForceMountedVmfsVolumeCompleted2 = unmountForceMountedVmfsVolumeCompletedField;
-                UnmountForceMountedVmfsVolumeCompletedEventHandler UnmountForceMountedVmfsVolumeCompleted3;
+                UnmountForceMountedVmfsVolumeCompletedEventHandler current = unmountForceMountedVmfsVolumeCompletedField;
+                UnmountForceMountedVmfsVolumeCompletedEventHandler snapshot;
                 do {
-                    UnmountForceMountedVmfsVolumeCompleted3 = UnmountForceMountedVmfsVolumeCompleted2;
-                    UnmountForceMountedVmfsVolumeCompleted2 = System.Threading.Interlocked.CompareExchange(ref unmountForceMountedVmfsVolumeCompletedField, (UnmountForceMountedVmfsVolumeCompletedEventHandler)System.Delegate.Remove(UnmountForceMountedVmfsVolumeCompleted3, value), UnmountForceMountedVmfsVolumeCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref unmountForceMountedVmfsVolumeCompletedField, (UnmountForceMountedVmfsVolumeCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UnmountForceMountedVmfsVolumeCompleted2 != (object)UnmountForceMountedVmfsVolumeCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -148,26 +148,26 @@ namespace MivoNia
         /// </summary>
         public event RescanHbaCompletedEventHandler RescanHbaCompleted {
             add {
-                RescanHbaCompletedEventHandler RescanHbaCompleted2 = rescanHbaCompletedField;
-                RescanHbaCompletedEventHandler RescanHbaCompleted3;
+                RescanHbaCompletedEventHandler current = rescanHbaCompletedField;
+                RescanHbaCompletedEventHandler snapshot;
                 do {
-                    RescanHbaCompleted3 = RescanHbaCompleted2;
+                    snapshot = current;
                     // Contention only adds retries. Each retry does a Combine and allocates a new
                     // delegate, so this loop suits infrequent subscription changes.
-                    RescanHbaCompleted2 = System.Threading.Interlocked.CompareExchange(ref rescanHbaCompletedField, (RescanHbaCompletedEventHandler)System.Delegate.Combine(RescanHbaCompleted3, value), RescanHbaCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref rescanHbaCompletedField, (RescanHbaCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)RescanHbaCompleted2 != (object)RescanHbaCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Removing during a completion callback is allowed. Whatever snapshot is already being
             // invoked keeps running its full list.
             remove {
-                RescanHbaCompletedEventHandler RescanHbaCompleted2 = rescanHbaCompletedField;
-                RescanHbaCompletedEventHandler RescanHbaCompleted3;
+                RescanHbaCompletedEventHandler current = rescanHbaCompletedField;
+                RescanHbaCompletedEventHandler snapshot;
                 do {
-                    RescanHbaCompleted3 = RescanHbaCompleted2;
-                    RescanHbaCompleted2 = System.Threading.Interlocked.CompareExchange(ref rescanHbaCompletedField, (RescanHbaCompletedEventHandler)System.Delegate.Remove(RescanHbaCompleted3, value), RescanHbaCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref rescanHbaCompletedField, (RescanHbaCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)RescanHbaCompleted2 != (object)RescanHbaCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
         
@@ -177,25 +177,25 @@ namespace MivoNia
         /// </summary>
         public event RescanAllHbaCompletedEventHandler RescanAllHbaCompleted {
             add {
-                RescanAllHbaCompletedEventHandler RescanAllHbaCompleted2 = rescanAllHbaCompletedField;
-                RescanAllHbaCompletedEventHandler RescanAllHbaCompleted3;
+                RescanAllHbaCompletedEventHandler current = rescanAllHbaCompletedField;
+                RescanAllHbaCompletedEventHandler snapshot;
                 do {
-                    RescanAllHbaCompleted3 = RescanAllHbaCompleted2;
+                    snapshot = current;
                     // Combine preserves the existing order and appends the new handler last.
-                    RescanAllHbaCompleted2 = System.Threading.Interlocked.CompareExchange(ref rescanAllHbaCompletedField, (RescanAllHbaCompletedEventHandler)System.Delegate.Combine(RescanAllHbaCompleted3, value), RescanAllHbaCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref rescanAllHbaCompletedField, (RescanAllHbaCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)RescanAllHbaCompleted2 != (object)RescanAllHbaCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop. When the list empties, the field is set to null, not to an empty
             // delegate.
             remove {
-                RescanAllHbaCompletedEventHandler RescanAllHbaCompleted2 = rescanAllHbaCompletedField;
-                RescanAllHbaCompletedEventHandler RescanAllHbaCompleted3;
+                RescanAllHbaCompletedEventHandler current = rescanAllHbaCompletedField;
+                RescanAllHbaCompletedEventHandler snapshot;
                 do {
-                    RescanAllHbaCompleted3 = RescanAllHbaCompleted2;
-                    RescanAllHbaCompleted2 = System.Threading.Interlocked.CompareExchange(ref rescanAllHbaCompletedField, (RescanAllHbaCompletedEventHandler)System.Delegate.Remove(RescanAllHbaCompleted3, value), RescanAllHbaCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref rescanAllHbaCompletedField, (RescanAllHbaCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)RescanAllHbaCompleted2 != (object)RescanAllHbaCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -205,25 +205,25 @@ namespace MivoNia
         /// </summary>
         public event UpdateSoftwareInternetScsiEnabledCompletedEventHandler UpdateSoftwareInternetScsiEnabledCompleted {
             add {
-                UpdateSoftwareInternetScsiEnabledCompletedEventHandler UpdateSoftwareInternetScsiEnabledCompleted2 = updateSoftwareInternetScsiEnabledCompletedField;
-                UpdateSoftwareInternetScsiEnabledCompletedEventHandler UpdateSoftwareInternetScsiEnabledCompleted3;
+                UpdateSoftwareInternetScsiEnabledCompletedEventHandler current = updateSoftwareInternetScsiEnabledCompletedField;
+                UpdateSoftwareInternetScsiEnabledCompletedEventHandler snapshot;
                 do {
-                    UpdateSoftwareInternetScsiEnabledCompleted3 = UpdateSoftwareInternetScsiEnabledCompleted2;
+                    snapshot = current;
                     // Combine never mutates the snapshot, so a failed exchange leaves nothing to
                     // undo.
-                    UpdateSoftwareInternetScsiEnabledCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateSoftwareInternetScsiEnabledCompletedField, (UpdateSoftwareInternetScsiEnabledCompletedEventHandler)System.Delegate.Combine(UpdateSoftwareInternetScsiEnabledCompleted3, value), UpdateSoftwareInternetScsiEnabledCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateSoftwareInternetScsiEnabledCompletedField, (UpdateSoftwareInternetScsiEnabledCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateSoftwareInternetScsiEnabledCompleted2 != (object)UpdateSoftwareInternetScsiEnabledCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop as the other events.
             remove {
-                UpdateSoftwareInternetScsiEnabledCompletedEventHandler UpdateSoftwareInternetScsiEnabledCompleted2 = updateSoftwareInternetScsiEnabledCompletedField;
-                UpdateSoftwareInternetScsiEnabledCompletedEventHandler UpdateSoftwareInternetScsiEnabledCompleted3;
+                UpdateSoftwareInternetScsiEnabledCompletedEventHandler current = updateSoftwareInternetScsiEnabledCompletedField;
+                UpdateSoftwareInternetScsiEnabledCompletedEventHandler snapshot;
                 do {
-                    UpdateSoftwareInternetScsiEnabledCompleted3 = UpdateSoftwareInternetScsiEnabledCompleted2;
-                    UpdateSoftwareInternetScsiEnabledCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateSoftwareInternetScsiEnabledCompletedField, (UpdateSoftwareInternetScsiEnabledCompletedEventHandler)System.Delegate.Remove(UpdateSoftwareInternetScsiEnabledCompleted3, value), UpdateSoftwareInternetScsiEnabledCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateSoftwareInternetScsiEnabledCompletedField, (UpdateSoftwareInternetScsiEnabledCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateSoftwareInternetScsiEnabledCompleted2 != (object)UpdateSoftwareInternetScsiEnabledCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -232,25 +232,25 @@ namespace MivoNia
         /// </summary>
         public event UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler UpdateInternetScsiDiscoveryPropertiesCompleted {
             add {
-                UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler UpdateInternetScsiDiscoveryPropertiesCompleted2 = updateInternetScsiDiscoveryPropertiesCompletedField;
-                UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler UpdateInternetScsiDiscoveryPropertiesCompleted3;
+                UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler current = updateInternetScsiDiscoveryPropertiesCompletedField;
+                UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiDiscoveryPropertiesCompleted3 = UpdateInternetScsiDiscoveryPropertiesCompleted2;
+                    snapshot = current;
                     // The new list is computed outside any lock. The exchange's single atomic step
                     // is what makes it visible.
-                    UpdateInternetScsiDiscoveryPropertiesCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiDiscoveryPropertiesCompletedField, (UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler)System.Delegate.Combine(UpdateInternetScsiDiscoveryPropertiesCompleted3, value), UpdateInternetScsiDiscoveryPropertiesCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiDiscoveryPropertiesCompletedField, (UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiDiscoveryPropertiesCompleted2 != (object)UpdateInternetScsiDiscoveryPropertiesCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Removal retries until its result replaces the exact list it was computed from.
             remove {
-                UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler UpdateInternetScsiDiscoveryPropertiesCompleted2 = updateInternetScsiDiscoveryPropertiesCompletedField;
-                UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler UpdateInternetScsiDiscoveryPropertiesCompleted3;
+                UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler current = updateInternetScsiDiscoveryPropertiesCompletedField;
+                UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiDiscoveryPropertiesCompleted3 = UpdateInternetScsiDiscoveryPropertiesCompleted2;
-                    UpdateInternetScsiDiscoveryPropertiesCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiDiscoveryPropertiesCompletedField, (UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler)System.Delegate.Remove(UpdateInternetScsiDiscoveryPropertiesCompleted3, value), UpdateInternetScsiDiscoveryPropertiesCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiDiscoveryPropertiesCompletedField, (UpdateInternetScsiDiscoveryPropertiesCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiDiscoveryPropertiesCompleted2 != (object)UpdateInternetScsiDiscoveryPropertiesCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -260,25 +260,25 @@ namespace MivoNia
         /// </summary>
         public event UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler UpdateInternetScsiAuthenticationPropertiesCompleted {
             add {
-                UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler UpdateInternetScsiAuthenticationPropertiesCompleted2 = updateInternetScsiAuthenticationPropertiesCompletedField;
-                UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler UpdateInternetScsiAuthenticationPropertiesCompleted3;
+                UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler current = updateInternetScsiAuthenticationPropertiesCompletedField;
+                UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiAuthenticationPropertiesCompleted3 = UpdateInternetScsiAuthenticationPropertiesCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step. A concurrent change causes a retry, never a
                     // partial list.
-                    UpdateInternetScsiAuthenticationPropertiesCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAuthenticationPropertiesCompletedField, (UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler)System.Delegate.Combine(UpdateInternetScsiAuthenticationPropertiesCompleted3, value), UpdateInternetScsiAuthenticationPropertiesCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAuthenticationPropertiesCompletedField, (UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiAuthenticationPropertiesCompleted2 != (object)UpdateInternetScsiAuthenticationPropertiesCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop. A missing handler leaves the field unchanged.
             remove {
-                UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler UpdateInternetScsiAuthenticationPropertiesCompleted2 = updateInternetScsiAuthenticationPropertiesCompletedField;
-                UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler UpdateInternetScsiAuthenticationPropertiesCompleted3;
+                UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler current = updateInternetScsiAuthenticationPropertiesCompletedField;
+                UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiAuthenticationPropertiesCompleted3 = UpdateInternetScsiAuthenticationPropertiesCompleted2;
-                    UpdateInternetScsiAuthenticationPropertiesCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAuthenticationPropertiesCompletedField, (UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler)System.Delegate.Remove(UpdateInternetScsiAuthenticationPropertiesCompleted3, value), UpdateInternetScsiAuthenticationPropertiesCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAuthenticationPropertiesCompletedField, (UpdateInternetScsiAuthenticationPropertiesCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiAuthenticationPropertiesCompleted2 != (object)UpdateInternetScsiAuthenticationPropertiesCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -287,26 +287,26 @@ namespace MivoNia
         /// </summary>
         public event UpdateInternetScsiDigestPropertiesCompletedEventHandler UpdateInternetScsiDigestPropertiesCompleted {
             add {
-                UpdateInternetScsiDigestPropertiesCompletedEventHandler UpdateInternetScsiDigestPropertiesCompleted2 = updateInternetScsiDigestPropertiesCompletedField;
-                UpdateInternetScsiDigestPropertiesCompletedEventHandler UpdateInternetScsiDigestPropertiesCompleted3;
+                UpdateInternetScsiDigestPropertiesCompletedEventHandler current = updateInternetScsiDigestPropertiesCompletedField;
+                UpdateInternetScsiDigestPropertiesCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiDigestPropertiesCompleted3 = UpdateInternetScsiDigestPropertiesCompleted2;
+                    snapshot = current;
                     // Reference comparison in the loop test is deliberate. The delegate equality
                     // operator compares invocation lists, so a different but equal list could end
                     // the loop without the store having happened.
-                    UpdateInternetScsiDigestPropertiesCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiDigestPropertiesCompletedField, (UpdateInternetScsiDigestPropertiesCompletedEventHandler)System.Delegate.Combine(UpdateInternetScsiDigestPropertiesCompleted3, value), UpdateInternetScsiDigestPropertiesCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiDigestPropertiesCompletedField, (UpdateInternetScsiDigestPropertiesCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiDigestPropertiesCompleted2 != (object)UpdateInternetScsiDigestPropertiesCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                UpdateInternetScsiDigestPropertiesCompletedEventHandler UpdateInternetScsiDigestPropertiesCompleted2 = updateInternetScsiDigestPropertiesCompletedField;
-                UpdateInternetScsiDigestPropertiesCompletedEventHandler UpdateInternetScsiDigestPropertiesCompleted3;
+                UpdateInternetScsiDigestPropertiesCompletedEventHandler current = updateInternetScsiDigestPropertiesCompletedField;
+                UpdateInternetScsiDigestPropertiesCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiDigestPropertiesCompleted3 = UpdateInternetScsiDigestPropertiesCompleted2;
-                    UpdateInternetScsiDigestPropertiesCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiDigestPropertiesCompletedField, (UpdateInternetScsiDigestPropertiesCompletedEventHandler)System.Delegate.Remove(UpdateInternetScsiDigestPropertiesCompleted3, value), UpdateInternetScsiDigestPropertiesCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiDigestPropertiesCompletedField, (UpdateInternetScsiDigestPropertiesCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiDigestPropertiesCompleted2 != (object)UpdateInternetScsiDigestPropertiesCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -315,24 +315,24 @@ namespace MivoNia
         /// </summary>
         public event UpdateInternetScsiAdvancedOptionsCompletedEventHandler UpdateInternetScsiAdvancedOptionsCompleted {
             add {
-                UpdateInternetScsiAdvancedOptionsCompletedEventHandler UpdateInternetScsiAdvancedOptionsCompleted2 = updateInternetScsiAdvancedOptionsCompletedField;
-                UpdateInternetScsiAdvancedOptionsCompletedEventHandler UpdateInternetScsiAdvancedOptionsCompleted3;
+                UpdateInternetScsiAdvancedOptionsCompletedEventHandler current = updateInternetScsiAdvancedOptionsCompletedField;
+                UpdateInternetScsiAdvancedOptionsCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiAdvancedOptionsCompleted3 = UpdateInternetScsiAdvancedOptionsCompleted2;
+                    snapshot = current;
                     // Combine with a null snapshot yields just the new handler.
-                    UpdateInternetScsiAdvancedOptionsCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAdvancedOptionsCompletedField, (UpdateInternetScsiAdvancedOptionsCompletedEventHandler)System.Delegate.Combine(UpdateInternetScsiAdvancedOptionsCompleted3, value), UpdateInternetScsiAdvancedOptionsCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAdvancedOptionsCompletedField, (UpdateInternetScsiAdvancedOptionsCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiAdvancedOptionsCompleted2 != (object)UpdateInternetScsiAdvancedOptionsCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                UpdateInternetScsiAdvancedOptionsCompletedEventHandler UpdateInternetScsiAdvancedOptionsCompleted2 = updateInternetScsiAdvancedOptionsCompletedField;
-                UpdateInternetScsiAdvancedOptionsCompletedEventHandler UpdateInternetScsiAdvancedOptionsCompleted3;
+                UpdateInternetScsiAdvancedOptionsCompletedEventHandler current = updateInternetScsiAdvancedOptionsCompletedField;
+                UpdateInternetScsiAdvancedOptionsCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiAdvancedOptionsCompleted3 = UpdateInternetScsiAdvancedOptionsCompleted2;
-                    UpdateInternetScsiAdvancedOptionsCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAdvancedOptionsCompletedField, (UpdateInternetScsiAdvancedOptionsCompletedEventHandler)System.Delegate.Remove(UpdateInternetScsiAdvancedOptionsCompleted3, value), UpdateInternetScsiAdvancedOptionsCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAdvancedOptionsCompletedField, (UpdateInternetScsiAdvancedOptionsCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiAdvancedOptionsCompleted2 != (object)UpdateInternetScsiAdvancedOptionsCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -341,25 +341,25 @@ namespace MivoNia
         /// </summary>
         public event UpdateInternetScsiIPPropertiesCompletedEventHandler UpdateInternetScsiIPPropertiesCompleted {
             add {
-                UpdateInternetScsiIPPropertiesCompletedEventHandler UpdateInternetScsiIPPropertiesCompleted2 = updateInternetScsiIPPropertiesCompletedField;
-                UpdateInternetScsiIPPropertiesCompletedEventHandler UpdateInternetScsiIPPropertiesCompleted3;
+                UpdateInternetScsiIPPropertiesCompletedEventHandler current = updateInternetScsiIPPropertiesCompletedField;
+                UpdateInternetScsiIPPropertiesCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiIPPropertiesCompleted3 = UpdateInternetScsiIPPropertiesCompleted2;
+                    snapshot = current;
                     // The retry condition depends only on reference identity of the returned and
                     // expected delegates.
-                    UpdateInternetScsiIPPropertiesCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiIPPropertiesCompletedField, (UpdateInternetScsiIPPropertiesCompletedEventHandler)System.Delegate.Combine(UpdateInternetScsiIPPropertiesCompleted3, value), UpdateInternetScsiIPPropertiesCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiIPPropertiesCompletedField, (UpdateInternetScsiIPPropertiesCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiIPPropertiesCompleted2 != (object)UpdateInternetScsiIPPropertiesCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                UpdateInternetScsiIPPropertiesCompletedEventHandler UpdateInternetScsiIPPropertiesCompleted2 = updateInternetScsiIPPropertiesCompletedField;
-                UpdateInternetScsiIPPropertiesCompletedEventHandler UpdateInternetScsiIPPropertiesCompleted3;
+                UpdateInternetScsiIPPropertiesCompletedEventHandler current = updateInternetScsiIPPropertiesCompletedField;
+                UpdateInternetScsiIPPropertiesCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiIPPropertiesCompleted3 = UpdateInternetScsiIPPropertiesCompleted2;
-                    UpdateInternetScsiIPPropertiesCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiIPPropertiesCompletedField, (UpdateInternetScsiIPPropertiesCompletedEventHandler)System.Delegate.Remove(UpdateInternetScsiIPPropertiesCompleted3, value), UpdateInternetScsiIPPropertiesCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiIPPropertiesCompletedField, (UpdateInternetScsiIPPropertiesCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiIPPropertiesCompleted2 != (object)UpdateInternetScsiIPPropertiesCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -368,24 +368,24 @@ namespace MivoNia
         /// </summary>
         public event UpdateInternetScsiNameCompletedEventHandler UpdateInternetScsiNameCompleted {
             add {
-                UpdateInternetScsiNameCompletedEventHandler UpdateInternetScsiNameCompleted2 = updateInternetScsiNameCompletedField;
-                UpdateInternetScsiNameCompletedEventHandler UpdateInternetScsiNameCompleted3;
+                UpdateInternetScsiNameCompletedEventHandler current = updateInternetScsiNameCompletedField;
+                UpdateInternetScsiNameCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiNameCompleted3 = UpdateInternetScsiNameCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    UpdateInternetScsiNameCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiNameCompletedField, (UpdateInternetScsiNameCompletedEventHandler)System.Delegate.Combine(UpdateInternetScsiNameCompleted3, value), UpdateInternetScsiNameCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiNameCompletedField, (UpdateInternetScsiNameCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiNameCompleted2 != (object)UpdateInternetScsiNameCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                UpdateInternetScsiNameCompletedEventHandler UpdateInternetScsiNameCompleted2 = updateInternetScsiNameCompletedField;
-                UpdateInternetScsiNameCompletedEventHandler UpdateInternetScsiNameCompleted3;
+                UpdateInternetScsiNameCompletedEventHandler current = updateInternetScsiNameCompletedField;
+                UpdateInternetScsiNameCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiNameCompleted3 = UpdateInternetScsiNameCompleted2;
-                    UpdateInternetScsiNameCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiNameCompletedField, (UpdateInternetScsiNameCompletedEventHandler)System.Delegate.Remove(UpdateInternetScsiNameCompleted3, value), UpdateInternetScsiNameCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiNameCompletedField, (UpdateInternetScsiNameCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiNameCompleted2 != (object)UpdateInternetScsiNameCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -394,24 +394,24 @@ namespace MivoNia
         /// </summary>
         public event UpdateInternetScsiAliasCompletedEventHandler UpdateInternetScsiAliasCompleted {
             add {
-                UpdateInternetScsiAliasCompletedEventHandler UpdateInternetScsiAliasCompleted2 = updateInternetScsiAliasCompletedField;
-                UpdateInternetScsiAliasCompletedEventHandler UpdateInternetScsiAliasCompleted3;
+                UpdateInternetScsiAliasCompletedEventHandler current = updateInternetScsiAliasCompletedField;
+                UpdateInternetScsiAliasCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiAliasCompleted3 = UpdateInternetScsiAliasCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    UpdateInternetScsiAliasCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAliasCompletedField, (UpdateInternetScsiAliasCompletedEventHandler)System.Delegate.Combine(UpdateInternetScsiAliasCompleted3, value), UpdateInternetScsiAliasCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAliasCompletedField, (UpdateInternetScsiAliasCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiAliasCompleted2 != (object)UpdateInternetScsiAliasCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                UpdateInternetScsiAliasCompletedEventHandler UpdateInternetScsiAliasCompleted2 = updateInternetScsiAliasCompletedField;
-                UpdateInternetScsiAliasCompletedEventHandler UpdateInternetScsiAliasCompleted3;
+                UpdateInternetScsiAliasCompletedEventHandler current = updateInternetScsiAliasCompletedField;
+                UpdateInternetScsiAliasCompletedEventHandler snapshot;
                 do {
-                    UpdateInternetScsiAliasCompleted3 = UpdateInternetScsiAliasCompleted2;
-                    UpdateInternetScsiAliasCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAliasCompletedField, (UpdateInternetScsiAliasCompletedEventHandler)System.Delegate.Remove(UpdateInternetScsiAliasCompleted3, value), UpdateInternetScsiAliasCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateInternetScsiAliasCompletedField, (UpdateInternetScsiAliasCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateInternetScsiAliasCompleted2 != (object)UpdateInternetScsiAliasCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -421,24 +421,24 @@ namespace MivoNia
         /// </summary>
         public event AddInternetScsiSendTargetsCompletedEventHandler AddInternetScsiSendTargetsCompleted {
             add {
-                AddInternetScsiSendTargetsCompletedEventHandler AddInternetScsiSendTargetsCompleted2 = addInternetScsiSendTargetsCompletedField;
-                AddInternetScsiSendTargetsCompletedEventHandler AddInternetScsiSendTargetsCompleted3;
+                AddInternetScsiSendTargetsCompletedEventHandler current = addInternetScsiSendTargetsCompletedField;
+                AddInternetScsiSendTargetsCompletedEventHandler snapshot;
                 do {
-                    AddInternetScsiSendTargetsCompleted3 = AddInternetScsiSendTargetsCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    AddInternetScsiSendTargetsCompleted2 = System.Threading.Interlocked.CompareExchange(ref addInternetScsiSendTargetsCompletedField, (AddInternetScsiSendTargetsCompletedEventHandler)System.Delegate.Combine(AddInternetScsiSendTargetsCompleted3, value), AddInternetScsiSendTargetsCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref addInternetScsiSendTargetsCompletedField, (AddInternetScsiSendTargetsCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)AddInternetScsiSendTargetsCompleted2 != (object)AddInternetScsiSendTargetsCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                AddInternetScsiSendTargetsCompletedEventHandler AddInternetScsiSendTargetsCompleted2 = addInternetScsiSendTargetsCompletedField;
-                AddInternetScsiSendTargetsCompletedEventHandler AddInternetScsiSendTargetsCompleted3;
+                AddInternetScsiSendTargetsCompletedEventHandler current = addInternetScsiSendTargetsCompletedField;
+                AddInternetScsiSendTargetsCompletedEventHandler snapshot;
                 do {
-                    AddInternetScsiSendTargetsCompleted3 = AddInternetScsiSendTargetsCompleted2;
-                    AddInternetScsiSendTargetsCompleted2 = System.Threading.Interlocked.CompareExchange(ref addInternetScsiSendTargetsCompletedField, (AddInternetScsiSendTargetsCompletedEventHandler)System.Delegate.Remove(AddInternetScsiSendTargetsCompleted3, value), AddInternetScsiSendTargetsCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref addInternetScsiSendTargetsCompletedField, (AddInternetScsiSendTargetsCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)AddInternetScsiSendTargetsCompleted2 != (object)AddInternetScsiSendTargetsCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -447,24 +447,24 @@ namespace MivoNia
         /// </summary>
         public event RemoveInternetScsiSendTargetsCompletedEventHandler RemoveInternetScsiSendTargetsCompleted {
             add {
-                RemoveInternetScsiSendTargetsCompletedEventHandler RemoveInternetScsiSendTargetsCompleted2 = removeInternetScsiSendTargetsCompletedField;
-                RemoveInternetScsiSendTargetsCompletedEventHandler RemoveInternetScsiSendTargetsCompleted3;
+                RemoveInternetScsiSendTargetsCompletedEventHandler current = removeInternetScsiSendTargetsCompletedField;
+                RemoveInternetScsiSendTargetsCompletedEventHandler snapshot;
                 do {
-                    RemoveInternetScsiSendTargetsCompleted3 = RemoveInternetScsiSendTargetsCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    RemoveInternetScsiSendTargetsCompleted2 = System.Threading.Interlocked.CompareExchange(ref removeInternetScsiSendTargetsCompletedField, (RemoveInternetScsiSendTargetsCompletedEventHandler)System.Delegate.Combine(RemoveInternetScsiSendTargetsCompleted3, value), RemoveInternetScsiSendTargetsCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref removeInternetScsiSendTargetsCompletedField, (RemoveInternetScsiSendTargetsCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)RemoveInternetScsiSendTargetsCompleted2 != (object)RemoveInternetScsiSendTargetsCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                RemoveInternetScsiSendTargetsCompletedEventHandler RemoveInternetScsiSendTargetsCompleted2 = removeInternetScsiSendTargetsCompletedField;
-                RemoveInternetScsiSendTargetsCompletedEventHandler RemoveInternetScsiSendTargetsCompleted3;
+                RemoveInternetScsiSendTargetsCompletedEventHandler current = removeInternetScsiSendTargetsCompletedField;
+                RemoveInternetScsiSendTargetsCompletedEventHandler snapshot;
                 do {
-                    RemoveInternetScsiSendTargetsCompleted3 = RemoveInternetScsiSendTargetsCompleted2;
-                    RemoveInternetScsiSendTargetsCompleted2 = System.Threading.Interlocked.CompareExchange(ref removeInternetScsiSendTargetsCompletedField, (RemoveInternetScsiSendTargetsCompletedEventHandler)System.Delegate.Remove(RemoveInternetScsiSendTargetsCompleted3, value), RemoveInternetScsiSendTargetsCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref removeInternetScsiSendTargetsCompletedField, (RemoveInternetScsiSendTargetsCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)RemoveInternetScsiSendTargetsCompleted2 != (object)RemoveInternetScsiSendTargetsCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -473,24 +473,24 @@ namespace MivoNia
         /// </summary>
         public event AddInternetScsiStaticTargetsCompletedEventHandler AddInternetScsiStaticTargetsCompleted {
             add {
-                AddInternetScsiStaticTargetsCompletedEventHandler AddInternetScsiStaticTargetsCompleted2 = addInternetScsiStaticTargetsCompletedField;
-                AddInternetScsiStaticTargetsCompletedEventHandler AddInternetScsiStaticTargetsCompleted3;
+                AddInternetScsiStaticTargetsCompletedEventHandler current = addInternetScsiStaticTargetsCompletedField;
+                AddInternetScsiStaticTargetsCompletedEventHandler snapshot;
                 do {
-                    AddInternetScsiStaticTargetsCompleted3 = AddInternetScsiStaticTargetsCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    AddInternetScsiStaticTargetsCompleted2 = System.Threading.Interlocked.CompareExchange(ref addInternetScsiStaticTargetsCompletedField, (AddInternetScsiStaticTargetsCompletedEventHandler)System.Delegate.Combine(AddInternetScsiStaticTargetsCompleted3, value), AddInternetScsiStaticTargetsCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref addInternetScsiStaticTargetsCompletedField, (AddInternetScsiStaticTargetsCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)AddInternetScsiStaticTargetsCompleted2 != (object)AddInternetScsiStaticTargetsCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                AddInternetScsiStaticTargetsCompletedEventHandler AddInternetScsiStaticTargetsCompleted2 = addInternetScsiStaticTargetsCompletedField;
-                AddInternetScsiStaticTargetsCompletedEventHandler AddInternetScsiStaticTargetsCompleted3;
+                AddInternetScsiStaticTargetsCompletedEventHandler current = addInternetScsiStaticTargetsCompletedField;
+                AddInternetScsiStaticTargetsCompletedEventHandler snapshot;
                 do {
-                    AddInternetScsiStaticTargetsCompleted3 = AddInternetScsiStaticTargetsCompleted2;
-                    AddInternetScsiStaticTargetsCompleted2 = System.Threading.Interlocked.CompareExchange(ref addInternetScsiStaticTargetsCompletedField, (AddInternetScsiStaticTargetsCompletedEventHandler)System.Delegate.Remove(AddInternetScsiStaticTargetsCompleted3, value), AddInternetScsiStaticTargetsCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref addInternetScsiStaticTargetsCompletedField, (AddInternetScsiStaticTargetsCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)AddInternetScsiStaticTargetsCompleted2 != (object)AddInternetScsiStaticTargetsCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -499,24 +499,24 @@ namespace MivoNia
         /// </summary>
         public event RemoveInternetScsiStaticTargetsCompletedEventHandler RemoveInternetScsiStaticTargetsCompleted {
             add {
-                RemoveInternetScsiStaticTargetsCompletedEventHandler RemoveInternetScsiStaticTargetsCompleted2 = removeInternetScsiStaticTargetsCompletedField;
-                RemoveInternetScsiStaticTargetsCompletedEventHandler RemoveInternetScsiStaticTargetsCompleted3;
+                RemoveInternetScsiStaticTargetsCompletedEventHandler current = removeInternetScsiStaticTargetsCompletedField;
+                RemoveInternetScsiStaticTargetsCompletedEventHandler snapshot;
                 do {
-                    RemoveInternetScsiStaticTargetsCompleted3 = RemoveInternetScsiStaticTargetsCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    RemoveInternetScsiStaticTargetsCompleted2 = System.Threading.Interlocked.CompareExchange(ref removeInternetScsiStaticTargetsCompletedField, (RemoveInternetScsiStaticTargetsCompletedEventHandler)System.Delegate.Combine(RemoveInternetScsiStaticTargetsCompleted3, value), RemoveInternetScsiStaticTargetsCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref removeInternetScsiStaticTargetsCompletedField, (RemoveInternetScsiStaticTargetsCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)RemoveInternetScsiStaticTargetsCompleted2 != (object)RemoveInternetScsiStaticTargetsCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                RemoveInternetScsiStaticTargetsCompletedEventHandler RemoveInternetScsiStaticTargetsCompleted2 = removeInternetScsiStaticTargetsCompletedField;
-                RemoveInternetScsiStaticTargetsCompletedEventHandler RemoveInternetScsiStaticTargetsCompleted3;
+                RemoveInternetScsiStaticTargetsCompletedEventHandler current = removeInternetScsiStaticTargetsCompletedField;
+                RemoveInternetScsiStaticTargetsCompletedEventHandler snapshot;
                 do {
-                    RemoveInternetScsiStaticTargetsCompleted3 = RemoveInternetScsiStaticTargetsCompleted2;
-                    RemoveInternetScsiStaticTargetsCompleted2 = System.Threading.Interlocked.CompareExchange(ref removeInternetScsiStaticTargetsCompletedField, (RemoveInternetScsiStaticTargetsCompletedEventHandler)System.Delegate.Remove(RemoveInternetScsiStaticTargetsCompleted3, value), RemoveInternetScsiStaticTargetsCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref removeInternetScsiStaticTargetsCompletedField, (RemoveInternetScsiStaticTargetsCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)RemoveInternetScsiStaticTargetsCompleted2 != (object)RemoveInternetScsiStaticTargetsCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -525,24 +525,24 @@ namespace MivoNia
         /// </summary>
         public event EnableMultipathPathCompletedEventHandler EnableMultipathPathCompleted {
             add {
-                EnableMultipathPathCompletedEventHandler EnableMultipathPathCompleted2 = enableMultipathPathCompletedField;
-                EnableMultipathPathCompletedEventHandler EnableMultipathPathCompleted3;
+                EnableMultipathPathCompletedEventHandler current = enableMultipathPathCompletedField;
+                EnableMultipathPathCompletedEventHandler snapshot;
                 do {
-                    EnableMultipathPathCompleted3 = EnableMultipathPathCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    EnableMultipathPathCompleted2 = System.Threading.Interlocked.CompareExchange(ref enableMultipathPathCompletedField, (EnableMultipathPathCompletedEventHandler)System.Delegate.Combine(EnableMultipathPathCompleted3, value), EnableMultipathPathCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref enableMultipathPathCompletedField, (EnableMultipathPathCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)EnableMultipathPathCompleted2 != (object)EnableMultipathPathCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                EnableMultipathPathCompletedEventHandler EnableMultipathPathCompleted2 = enableMultipathPathCompletedField;
-                EnableMultipathPathCompletedEventHandler EnableMultipathPathCompleted3;
+                EnableMultipathPathCompletedEventHandler current = enableMultipathPathCompletedField;
+                EnableMultipathPathCompletedEventHandler snapshot;
                 do {
-                    EnableMultipathPathCompleted3 = EnableMultipathPathCompleted2;
-                    EnableMultipathPathCompleted2 = System.Threading.Interlocked.CompareExchange(ref enableMultipathPathCompletedField, (EnableMultipathPathCompletedEventHandler)System.Delegate.Remove(EnableMultipathPathCompleted3, value), EnableMultipathPathCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref enableMultipathPathCompletedField, (EnableMultipathPathCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)EnableMultipathPathCompleted2 != (object)EnableMultipathPathCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -551,24 +551,24 @@ namespace MivoNia
         /// </summary>
         public event DisableMultipathPathCompletedEventHandler DisableMultipathPathCompleted {
             add {
-                DisableMultipathPathCompletedEventHandler DisableMultipathPathCompleted2 = disableMultipathPathCompletedField;
-                DisableMultipathPathCompletedEventHandler DisableMultipathPathCompleted3;
+                DisableMultipathPathCompletedEventHandler current = disableMultipathPathCompletedField;
+                DisableMultipathPathCompletedEventHandler snapshot;
                 do {
-                    DisableMultipathPathCompleted3 = DisableMultipathPathCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    DisableMultipathPathCompleted2 = System.Threading.Interlocked.CompareExchange(ref disableMultipathPathCompletedField, (DisableMultipathPathCompletedEventHandler)System.Delegate.Combine(DisableMultipathPathCompleted3, value), DisableMultipathPathCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref disableMultipathPathCompletedField, (DisableMultipathPathCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)DisableMultipathPathCompleted2 != (object)DisableMultipathPathCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                DisableMultipathPathCompletedEventHandler DisableMultipathPathCompleted2 = disableMultipathPathCompletedField;
-                DisableMultipathPathCompletedEventHandler DisableMultipathPathCompleted3;
+                DisableMultipathPathCompletedEventHandler current = disableMultipathPathCompletedField;
+                DisableMultipathPathCompletedEventHandler snapshot;
                 do {
-                    DisableMultipathPathCompleted3 = DisableMultipathPathCompleted2;
-                    DisableMultipathPathCompleted2 = System.Threading.Interlocked.CompareExchange(ref disableMultipathPathCompletedField, (DisableMultipathPathCompletedEventHandler)System.Delegate.Remove(DisableMultipathPathCompleted3, value), DisableMultipathPathCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref disableMultipathPathCompletedField, (DisableMultipathPathCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)DisableMultipathPathCompleted2 != (object)DisableMultipathPathCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -577,24 +577,24 @@ namespace MivoNia
         /// </summary>
         public event SetMultipathLunPolicyCompletedEventHandler SetMultipathLunPolicyCompleted {
             add {
-                SetMultipathLunPolicyCompletedEventHandler SetMultipathLunPolicyCompleted2 = setMultipathLunPolicyCompletedField;
-                SetMultipathLunPolicyCompletedEventHandler SetMultipathLunPolicyCompleted3;
+                SetMultipathLunPolicyCompletedEventHandler current = setMultipathLunPolicyCompletedField;
+                SetMultipathLunPolicyCompletedEventHandler snapshot;
                 do {
-                    SetMultipathLunPolicyCompleted3 = SetMultipathLunPolicyCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    SetMultipathLunPolicyCompleted2 = System.Threading.Interlocked.CompareExchange(ref setMultipathLunPolicyCompletedField, (SetMultipathLunPolicyCompletedEventHandler)System.Delegate.Combine(SetMultipathLunPolicyCompleted3, value), SetMultipathLunPolicyCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref setMultipathLunPolicyCompletedField, (SetMultipathLunPolicyCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)SetMultipathLunPolicyCompleted2 != (object)SetMultipathLunPolicyCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                SetMultipathLunPolicyCompletedEventHandler SetMultipathLunPolicyCompleted2 = setMultipathLunPolicyCompletedField;
-                SetMultipathLunPolicyCompletedEventHandler SetMultipathLunPolicyCompleted3;
+                SetMultipathLunPolicyCompletedEventHandler current = setMultipathLunPolicyCompletedField;
+                SetMultipathLunPolicyCompletedEventHandler snapshot;
                 do {
-                    SetMultipathLunPolicyCompleted3 = SetMultipathLunPolicyCompleted2;
-                    SetMultipathLunPolicyCompleted2 = System.Threading.Interlocked.CompareExchange(ref setMultipathLunPolicyCompletedField, (SetMultipathLunPolicyCompletedEventHandler)System.Delegate.Remove(SetMultipathLunPolicyCompleted3, value), SetMultipathLunPolicyCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref setMultipathLunPolicyCompletedField, (SetMultipathLunPolicyCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)SetMultipathLunPolicyCompleted2 != (object)SetMultipathLunPolicyCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -603,24 +603,24 @@ namespace MivoNia
         /// </summary>
         public event QueryPathSelectionPolicyOptionsCompletedEventHandler QueryPathSelectionPolicyOptionsCompleted {
             add {
-                QueryPathSelectionPolicyOptionsCompletedEventHandler QueryPathSelectionPolicyOptionsCompleted2 = queryPathSelectionPolicyOptionsCompletedField;
-                QueryPathSelectionPolicyOptionsCompletedEventHandler QueryPathSelectionPolicyOptionsCompleted3;
+                QueryPathSelectionPolicyOptionsCompletedEventHandler current = queryPathSelectionPolicyOptionsCompletedField;
+                QueryPathSelectionPolicyOptionsCompletedEventHandler snapshot;
                 do {
-                    QueryPathSelectionPolicyOptionsCompleted3 = QueryPathSelectionPolicyOptionsCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    QueryPathSelectionPolicyOptionsCompleted2 = System.Threading.Interlocked.CompareExchange(ref queryPathSelectionPolicyOptionsCompletedField, (QueryPathSelectionPolicyOptionsCompletedEventHandler)System.Delegate.Combine(QueryPathSelectionPolicyOptionsCompleted3, value), QueryPathSelectionPolicyOptionsCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryPathSelectionPolicyOptionsCompletedField, (QueryPathSelectionPolicyOptionsCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)QueryPathSelectionPolicyOptionsCompleted2 != (object)QueryPathSelectionPolicyOptionsCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                QueryPathSelectionPolicyOptionsCompletedEventHandler QueryPathSelectionPolicyOptionsCompleted2 = queryPathSelectionPolicyOptionsCompletedField;
-                QueryPathSelectionPolicyOptionsCompletedEventHandler QueryPathSelectionPolicyOptionsCompleted3;
+                QueryPathSelectionPolicyOptionsCompletedEventHandler current = queryPathSelectionPolicyOptionsCompletedField;
+                QueryPathSelectionPolicyOptionsCompletedEventHandler snapshot;
                 do {
-                    QueryPathSelectionPolicyOptionsCompleted3 = QueryPathSelectionPolicyOptionsCompleted2;
-                    QueryPathSelectionPolicyOptionsCompleted2 = System.Threading.Interlocked.CompareExchange(ref queryPathSelectionPolicyOptionsCompletedField, (QueryPathSelectionPolicyOptionsCompletedEventHandler)System.Delegate.Remove(QueryPathSelectionPolicyOptionsCompleted3, value), QueryPathSelectionPolicyOptionsCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref queryPathSelectionPolicyOptionsCompletedField, (QueryPathSelectionPolicyOptionsCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)QueryPathSelectionPolicyOptionsCompleted2 != (object)QueryPathSelectionPolicyOptionsCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -629,24 +629,24 @@ namespace MivoNia
         /// </summary>
         public event QueryStorageArrayTypePolicyOptionsCompletedEventHandler QueryStorageArrayTypePolicyOptionsCompleted {
             add {
-                QueryStorageArrayTypePolicyOptionsCompletedEventHandler QueryStorageArrayTypePolicyOptionsCompleted2 = queryStorageArrayTypePolicyOptionsCompletedField;
-                QueryStorageArrayTypePolicyOptionsCompletedEventHandler QueryStorageArrayTypePolicyOptionsCompleted3;
+                QueryStorageArrayTypePolicyOptionsCompletedEventHandler current = queryStorageArrayTypePolicyOptionsCompletedField;
+                QueryStorageArrayTypePolicyOptionsCompletedEventHandler snapshot;
                 do {
-                    QueryStorageArrayTypePolicyOptionsCompleted3 = QueryStorageArrayTypePolicyOptionsCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    QueryStorageArrayTypePolicyOptionsCompleted2 = System.Threading.Interlocked.CompareExchange(ref queryStorageArrayTypePolicyOptionsCompletedField, (QueryStorageArrayTypePolicyOptionsCompletedEventHandler)System.Delegate.Combine(QueryStorageArrayTypePolicyOptionsCompleted3, value), QueryStorageArrayTypePolicyOptionsCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryStorageArrayTypePolicyOptionsCompletedField, (QueryStorageArrayTypePolicyOptionsCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)QueryStorageArrayTypePolicyOptionsCompleted2 != (object)QueryStorageArrayTypePolicyOptionsCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop.
             remove {
-                QueryStorageArrayTypePolicyOptionsCompletedEventHandler QueryStorageArrayTypePolicyOptionsCompleted2 = queryStorageArrayTypePolicyOptionsCompletedField;
-                QueryStorageArrayTypePolicyOptionsCompletedEventHandler QueryStorageArrayTypePolicyOptionsCompleted3;
+                QueryStorageArrayTypePolicyOptionsCompletedEventHandler current = queryStorageArrayTypePolicyOptionsCompletedField;
+                QueryStorageArrayTypePolicyOptionsCompletedEventHandler snapshot;
                 do {
-                    QueryStorageArrayTypePolicyOptionsCompleted3 = QueryStorageArrayTypePolicyOptionsCompleted2;
-                    QueryStorageArrayTypePolicyOptionsCompleted2 = System.Threading.Interlocked.CompareExchange(ref queryStorageArrayTypePolicyOptionsCompletedField, (QueryStorageArrayTypePolicyOptionsCompletedEventHandler)System.Delegate.Remove(QueryStorageArrayTypePolicyOptionsCompleted3, value), QueryStorageArrayTypePolicyOptionsCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref queryStorageArrayTypePolicyOptionsCompletedField, (QueryStorageArrayTypePolicyOptionsCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)QueryStorageArrayTypePolicyOptionsCompleted2 != (object)QueryStorageArrayTypePolicyOptionsCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -655,24 +655,24 @@ namespace MivoNia
         /// </summary>
         public event UpdateScsiLunDisplayNameCompletedEventHandler UpdateScsiLunDisplayNameCompleted {
             add {
-                UpdateScsiLunDisplayNameCompletedEventHandler UpdateScsiLunDisplayNameCompleted2 = updateScsiLunDisplayNameCompletedField;
-                UpdateScsiLunDisplayNameCompletedEventHandler UpdateScsiLunDisplayNameCompleted3;
+                UpdateScsiLunDisplayNameCompletedEventHandler current = updateScsiLunDisplayNameCompletedField;
+                UpdateScsiLunDisplayNameCompletedEventHandler snapshot;
                 do {
-                    UpdateScsiLunDisplayNameCompleted3 = UpdateScsiLunDisplayNameCompleted2;
+                    snapshot = current;
                     // Same combine-and-exchange step.
-                    UpdateScsiLunDisplayNameCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateScsiLunDisplayNameCompletedField, (UpdateScsiLunDisplayNameCompletedEventHandler)System.Delegate.Combine(UpdateScsiLunDisplayNameCompleted3, value), UpdateScsiLunDisplayNameCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateScsiLunDisplayNameCompletedField, (UpdateScsiLunDisplayNameCompletedEventHandler)System.Delegate.Combine(snapshot, value), current);
                 }
-                while ((object)UpdateScsiLunDisplayNameCompleted2 != (object)UpdateScsiLunDisplayNameCompleted3);
+                while ((object)current != (object)snapshot);
             }
             // Same removal loop. An empty list leaves the field null.
             remove {
-                UpdateScsiLunDisplayNameCompletedEventHandler UpdateScsiLunDisplayNameCompleted2 = updateScsiLunDisplayNameCompletedField;
-                UpdateScsiLunDisplayNameCompletedEventHandler UpdateScsiLunDisplayNameCompleted3;
+                UpdateScsiLunDisplayNameCompletedEventHandler current = updateScsiLunDisplayNameCompletedField;
+                UpdateScsiLunDisplayNameCompletedEventHandler snapshot;
                 do {
-                    UpdateScsiLunDisplayNameCompleted3 = UpdateScsiLunDisplayNameCompleted2;
-                    UpdateScsiLunDisplayNameCompleted2 = System.Threading.Interlocked.CompareExchange(ref updateScsiLunDisplayNameCompletedField, (UpdateScsiLunDisplayNameCompletedEventHandler)System.Delegate.Remove(UpdateScsiLunDisplayNameCompleted3, value), UpdateScsiLunDisplayNameCompleted2);
+                    snapshot = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref updateScsiLunDisplayNameCompletedField, (UpdateScsiLunDisplayNameCompletedEventHandler)System.Delegate.Remove(snapshot, value), current);
                 }
-                while ((object)UpdateScsiLunDisplayNameCompleted2 != (object)UpdateScsiLunDisplayNameCompleted3);
+                while ((object)current != (object)snapshot);
             }
         }
     }
